@@ -8,19 +8,13 @@ namespace Aldara
     /// COM interop view of the application object; calls are dispatched by DispId, so DispIds and
     /// the Guid must match the program's type library exactly.
     /// </summary>
-    [ComImport()]
-    [Guid("226A846F-E175-4CE5-8C6F-B57EC56EEAB6")]
-    [TypeIdentifier()]
-    public interface IPCsApplication
+    public partial interface IPCsApplication
     {
         [DispId(400)]
         PCsDocuments Documents { [DispId(400), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)] get; }
 
         [DispId(404)]
         PCsApplicationPreferences Preferences { [DispId(404), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)] get; }
-
-        [DispId(414), MethodImpl(MethodImplOptions.InternalCall)]
-        void Redraw();
 
         /// <summary>
         /// Settable, so assigning a document here switches which document the program treats as

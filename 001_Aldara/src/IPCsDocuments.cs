@@ -10,7 +10,6 @@ namespace Aldara
     /// </summary>
     [ComImport()]
     [Guid("5731AB31-7CA2-45F2-B84C-108E708E7FD0")]
-    [TypeIdentifier()]
     public interface IPCsDocuments : IEnumerable
     {
         /// <summary>
@@ -20,6 +19,10 @@ namespace Aldara
         [DispId(201), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         PCsDocument Add([In, Optional, DefaultParameterValue(""), MarshalAs(UnmanagedType.BStr)] string Template, [In, Optional, DefaultParameterValue(""), MarshalAs(UnmanagedType.BStr)] string NewFilename);
+
+        [DispId(202), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        PCsDocument Open([In, MarshalAs(UnmanagedType.BStr)] string Filename);
 
         /// <summary>
         /// DispId 0 marks this as the default member, which lets late-bound callers index the

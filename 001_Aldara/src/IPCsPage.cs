@@ -8,10 +8,7 @@ namespace Aldara
     /// A schematic page; it derives from IPCsFigure, so figure members come first in the vtable and
     /// member order here must not change.
     /// </summary>
-    [ComImport()]
-    [Guid("5771AA42-30B5-496E-AB85-FB3CCE6F69B4")]
-    [TypeIdentifier()]
-    public interface IPCsPage : IPCsFigure
+    public partial interface IPCsPage : IPCsFigure
     {
         [DispId(201)]
         PCsLines Lines { [DispId(201), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)] get; }
@@ -50,13 +47,5 @@ namespace Aldara
         /// </summary>
         [DispId(410)]
         int Index { [DispId(410), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(410), MethodImpl(MethodImplOptions.InternalCall)][param: In] set; }
-
-        /// <summary>
-        /// Places the symbol file at Pt, in the same integer coordinates as TPCsPoint3D, and
-        /// returns the placed symbol.
-        /// </summary>
-        [DispId(415), MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        PCsSymbol PlaceSymbol([In] TPCsPoint3D Pt, [In, MarshalAs(UnmanagedType.BStr)] string Filename);
     }
 }

@@ -4,7 +4,6 @@ namespace Aldara {
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.CustomMarshalers;
     using System.Runtime.Versioning;
     using System.Security;
     using System.Security.Permissions;

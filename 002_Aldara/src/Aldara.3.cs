@@ -14,6 +14,24 @@ namespace Aldara
     [Guid("FBCA35D8-E6C5-43E9-8396-0C75F74EC77E"), ComSourceInterfaces("Aldara.IPCsPageEvents\0\0"), ClassInterface((short) 0), ComImport]
     public class PCsPageClass : IPCsPage, PCsPage, IPCsPageEvents_Event, IPCsBase
     {
+        [DispId(201)]
+        public virtual extern PCsLines Lines { [DispId(201), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(203)]
+        public virtual extern PCsArcs Arcs { [DispId(203), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(204)]
+        public virtual extern PCsTexts Texts { [DispId(204), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(303)]
+        public virtual extern string Title { [DispId(303), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.BStr)] get; [DispId(303), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(401)]
+        public virtual extern PCsSymbols Symbols { [DispId(401), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(402)]
+        public virtual extern string PageNumber { [DispId(402), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.BStr)] get; [DispId(402), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(407)]
+        public virtual extern psPageType PageType { [DispId(407), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [DispId(407), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][param: In] set; }
+        [DispId(408)]
+        public virtual extern psPageFunction PageFunction { [DispId(408), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [DispId(408), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][param: In] set; }
+        [DispId(410)]
+        public virtual extern int Index { [DispId(410), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [DispId(410), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][param: In] set; }
         /// <summary>
         /// Every extern member here has no body. The runtime routes the call to the COM object by
         /// way of the matching interface, so each signature and marshaling attribute must stay the
@@ -116,6 +134,10 @@ namespace Aldara
     [Guid("976F1EBD-4D61-458C-B532-6796750F5D83"), ComSourceInterfaces("Aldara.IPCsPagesEvents\0\0"), TypeLibType((short) 2), ClassInterface((short) 0), ComImport]
     public class PCsPagesClass : IPCsPages, PCsPages, IPCsPagesEvents_Event, IPCsBase, IEnumerable
     {
+        [DispId(0)]
+        public virtual extern PCsPage this[[In] int Index] { [DispId(0), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(203)]
+        public virtual extern int Count { [DispId(203), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
         /// <summary>
         /// DispId -4 is DISPID_NEWENUM. The custom marshaler turns the server's IEnumVARIANT into
         /// an IEnumerator, and foreach depends on this pairing. Changing the DispId or the

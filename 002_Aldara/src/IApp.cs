@@ -6,8 +6,10 @@ namespace Aldara {
     /// Declaring this as ComImport means the runtime builds no implementation. Casting a COM object
     /// to this type asks it, through QueryInterface, for this exact Guid. If the Guid changes, the
     /// cast fails at run time even though everything compiles.
+    /// Creatable interface for the application. CoClassAttribute lets managed code write "new
+    /// IApp()", and the runtime creates an AppClass COM object and casts it to this interface.
     /// </summary>
-    [ComImport, Guid("C5E8FDA5-C88D-11D1-AE4B-0020AF16D64A")]
+    [ComImport, Guid("C5E8FDA5-C88D-11D1-AE4B-0020AF16D64A"), CoClass(typeof(AppClass))]
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IApp {
 

@@ -11,7 +11,7 @@ namespace Aldara
 	[ComImport]
 	[Guid("DAC4E978-E186-4E2F-925F-E796EC3442D6")]
 	[TypeLibType(4160)]
-	public interface IPCsPages : IEnumerable
+	public partial interface IPCsPages : IEnumerable
 	{
 		/// <summary>
 		/// DispId -4 is the standard COM new-enumerator member, and the custom marshaler wraps the

@@ -6,19 +6,6 @@ namespace Aldara
 
 
     /// <summary>
-    /// Creatable interface for the application. CoClassAttribute lets managed code write "new
-    /// IApp()", and the runtime creates an AppClass COM object and casts it to this interface. It
-    /// adds no members; everything comes from App.
-    /// </summary>
-    [System.Runtime.InteropServices.GuidAttribute("C5E8FDA6-C88D-11D1-AE4B-0020AF16D64A")]
-    [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.CoClassAttribute(typeof(AppClass))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
-    public interface IApp : App
-    {
-    }
-
-    /// <summary>
     /// Member list of the automation object. InterfaceTypeAttribute value 1 is
     /// ComInterfaceType.InterfaceIsIUnknown, so calls go through the vtable in declaration order,
     /// not through IDispatch by DispId.

@@ -61,6 +61,17 @@ namespace Aldara
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern Aldara.PCsLibType CreateNewLibType();
 		
+		[DispId(400)]
+		public virtual extern Aldara.PCsDocuments Documents { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), DispId(400)][return: MarshalAs(UnmanagedType.Interface)] get; }
+		
+		[DispId(404)]
+		public virtual extern Aldara.PCsApplicationPreferences Preferences { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), DispId(404)][return: MarshalAs(UnmanagedType.Interface)] get; }
+		
+		[DispId(201)]
+		public virtual extern Aldara.PCsDocument ActiveDocument { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), DispId(201)][return: MarshalAs(UnmanagedType.Interface)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), DispId(201)][param: In, MarshalAs(UnmanagedType.Interface)] set; }
+		
+		public virtual extern event Aldara.IPCsApplicationEvents_QuitEventEventHandler QuitEvent;
+		
 		/// <summary>
 		/// Explicit IPCsApplication2 members sit beside the public ones because the class
 		/// implements several interfaces with the same method names. Each interface needs its own

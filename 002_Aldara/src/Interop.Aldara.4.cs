@@ -34,7 +34,7 @@ namespace Aldara
     }
 
     [ComImport, TypeLibType(4160), Guid("64AF72DA-7A46-4033-BFE9-034BEEC408FF")]
-    public interface IPCsArcs : IEnumerable
+    public partial interface IPCsArcs : IEnumerable
     {
         /// <summary>
         /// The StartAng and EndAng defaults are compiled into each calling assembly. 0xe10 is 3600,

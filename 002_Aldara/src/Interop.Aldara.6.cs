@@ -233,7 +233,7 @@ namespace Aldara
     /// </summary>
     [Guid("5771AA42-30B5-496E-AB85-FB3CCE6F69B4"), TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDual)]
     [ComImport]
-    public interface IPCsPage : IPCsFigure
+    public partial interface IPCsPage : IPCsFigure
     {
         /// <summary>
         /// The returned flag reports whether the page header file was loaded. The file name is

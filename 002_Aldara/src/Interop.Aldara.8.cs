@@ -80,6 +80,17 @@ namespace Aldara
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern PCsLibType CreateNewLibType();
         
+        [DispId(400)]
+        public virtual extern PCsDocuments Documents { [DispId(400), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)] get; }
+        
+        [DispId(404)]
+        public virtual extern PCsApplicationPreferences Preferences { [DispId(404), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)] get; }
+        
+        [DispId(201)]
+        public virtual extern PCsDocument ActiveDocument { [DispId(201), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)] get; [DispId(201), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        
+        public virtual extern event IPCsApplicationEvents_QuitEventEventHandler QuitEvent;
+        
         /// <summary>
         /// Explicit implementations are reachable only through an IPCsApplication2 reference, not
         /// through a PCsApplication variable.
@@ -318,6 +329,10 @@ namespace Aldara
     [Guid("7253EEE5-24CC-42C5-A1C9-95EA7D104D7F")]
     public class PCsArcsClass : object, IPCsArcs, PCsArcs, IPCsBase, System.Collections.IEnumerable
     {
+        [DispId(0)]
+        public virtual extern PCsArc this[[In] int Index] { [DispId(0), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(402)]
+        public virtual extern int Count { [DispId(402), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
         /// <summary>
         /// StartAng defaults to 0 and EndAng to 3600, so a caller that omits both gets the span the
         /// server treats as a full circle; the defaults only apply to callers that honour optional

@@ -9,7 +9,7 @@ namespace Aldara
     /// members must not be reordered, inserted or removed.
     /// </summary>
     [ComImport, Guid("226A846F-E175-4CE5-8C6F-B57EC56EEAB6"), TypeLibType((short) 0x1040)]
-    public interface IPCsApplication
+    public partial interface IPCsApplication
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x199)]
         void Quit();

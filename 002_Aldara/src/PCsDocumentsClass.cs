@@ -41,6 +41,11 @@ namespace Aldara
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern PCsDocument Open([In, MarshalAs(UnmanagedType.BStr)] string Filename);
 
+        [DispId(0)]
+        public virtual extern PCsDocument this[[In] int Index] { [DispId(0), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(203)]
+        public virtual extern int Count { [DispId(203), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+
         /// <summary>
         /// Command, parameters and results travel as strings and VARIANTs, so callers must cast the
         /// returned object themselves.
