@@ -11,7 +11,7 @@ app.QuitEvent += () => Console.WriteLine("QuitEvent: Aldara quits");
 PCsDocument plant = app.Documents.Add("", "plant.dwg");
 PCsDocument spares = app.Documents.Add("", "spares.dwg");
 app.ActiveDocument = plant;
-Console.WriteLine($"{app.Documents.Count} documents; the active one is the first: {app.ActiveDocument == app.Documents[0]}");
+Console.WriteLine($"{app.Documents.Count} documents: the first is active ({app.ActiveDocument == app.Documents[0]}), the second is the spares ({app.Documents[1] == spares})");
 
 PCsPages pages = ((IPCsDrawing2)((IPCsDocument2)app.ActiveDocument).Drawing).Pages;
 string[] titles = { "Supply", "Motors", "Terminals" };
@@ -31,8 +31,8 @@ page.Arcs.Add(new TPCsPoint3D { X = 1000, Y = 1000 }, 250);
 page.Arcs.AddXYZ(3000, 1000, 0, 250, 0, 1800);
 var symbol = (IPCsSymbol2)page.PlaceSymbol(new TPCsPoint3D { X = 500, Y = 500 }, "motor.sym");
 symbol.Rotation = 90;
-Console.WriteLine($"Header loaded: {((IPCsPage2)page).LoadPageHeader2(0, "a3.hdr")}");
-Console.WriteLine($"Page 1 has {page.Arcs.Count} arcs, {Count(page.Lines)} lines, and a symbol rotated {symbol.Rotation} degrees");
+bool header = ((IPCsPage2)page).LoadPageHeader2(0, "a3.hdr");
+Console.WriteLine($"Page 1: {Count(page.Lines)} lines, {page.Arcs.Count} arcs, symbol motor.sym at rotation {symbol.Rotation}; header loaded: {header}");
 
 foreach (PCsPage each in pages)
     Console.WriteLine($"Page {each.PageNumber}: {each.Title} ({each.PageFunction})");
@@ -41,7 +41,7 @@ IApp legacy = AldaraProgram.Start<IApp>();   // new IApp()
 int project = legacy.CreateProject("Plant", "plant.pro");
 legacy.SaveWorkFile(project, "plant.pro");
 legacy.CloseProject(project, false);
-Console.WriteLine($"Legacy calls reached the program: {string.Join(", ", CallNames(legacy))}");
+Console.WriteLine($"Project {project} through IApp: {string.Join(", ", CallNames(legacy))}");
 
 app.Quit();
 

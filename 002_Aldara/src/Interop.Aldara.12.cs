@@ -188,6 +188,9 @@ namespace Aldara
         ft_Standard = 4,
         ft_List = 5,
         ft_Templates = 6,
+        /// <summary>
+        /// Reserved values are kept so that the numbering stays contiguous with the program.
+        /// </summary>
         ft_Reserved1 = 7,
         ft_Reserved2 = 8,
         ft_Reserved3 = 9
@@ -209,10 +212,17 @@ namespace Aldara
         ls_DashDashDotDot = 7,
         ls_DashDashDotDotDot = 8,
         ls_FinDot = 9,
+        /// <summary>
+        /// Free entries hold places in the numbering; the later styles keep their fixed codes
+        /// regardless.
+        /// </summary>
         ls_DualColor = 10,
         ls_Free3 = 11,
         ls_Free4 = 12,
         ls_Free5 = 13,
+        /// <summary>
+        /// Values 14 to 25 are box styles, which fill an area rather than draw a plain line.
+        /// </summary>
         ls_SolidBox = 14,
         ls_EmptyBox = 15,
         ls_FDiagonal05Box = 16,
@@ -238,6 +248,10 @@ namespace Aldara
         ls_Free14 = 36,
         ls_Free15 = 37,
         ls_Free16 = 38,
+        /// <summary>
+        /// The numbers resume after a run of free entries; assigning by name avoids counting
+        /// positions.
+        /// </summary>
         ls_DashDotChannel = 39,
         ls_DashDotChannel25 = 40,
         ls_DashDotChannel50 = 41,
@@ -289,6 +303,9 @@ namespace Aldara
         Co_LBlue = 11,
         Co_LMagenta = 12,
         Co_LCyan = 13,
+        /// <summary>
+        /// The codes from 14 up are special pens rather than plain colours.
+        /// </summary>
         Co_NoPrint = 14,
         Co_Dim = 15,
         Co_HelpColor = 16,
@@ -445,6 +462,9 @@ namespace Aldara
         io_PLC = 3
     }
 
+    /// <summary>
+    /// None is 0, so a default-initialised value means neither input nor output.
+    /// </summary>
     public enum psIOStatusMainType
     {
         mt_None = 0,
@@ -472,6 +492,9 @@ namespace Aldara
         orPortrait = 1
     }
 
+    /// <summary>
+    /// Passed to Pages.Add; pf_Normal, code 0, is also the default value.
+    /// </summary>
     public enum psPageFunction
     {
         pf_Normal = 0,
@@ -504,6 +527,9 @@ namespace Aldara
         pr_Origo = 16
     }
 
+    /// <summary>
+    /// pt_Schematic is code 0, so it is the default for an unset value.
+    /// </summary>
     public enum psPageType
     {
         pt_Schematic = 0,
@@ -539,6 +565,10 @@ namespace Aldara
         roLineBreakInherited = 8
     }
 
+    /// <summary>
+    /// Fixed program codes that pass straight through COM as ints, so new members only ever go at
+    /// the end with new values and existing ones are never renumbered.
+    /// </summary>
     public enum psSymbolType
     {
         st_Normal = 0,
@@ -558,6 +588,10 @@ namespace Aldara
         st_NoneElectric = 14,
         st_Support = 15,
         st_Power = 16,
+        /// <summary>
+        /// Cable, power and terminal kinds occur more than once, in static and dynamic or power
+        /// variants, each with its own distinct code.
+        /// </summary>
         st_Cable = 17,
         st_WireNumber = 18,
         st_TestPoint = 19,
