@@ -57,6 +57,7 @@ public class EventTests
         app.QuitEvent -= Second;
         app.QuitEvent += First;
         app.QuitEvent -= Second;
+        app.QuitEvent -= null;
         app.Quit();
         Assert.Equal((1, 0), (first, second));
     }
