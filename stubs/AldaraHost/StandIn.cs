@@ -12,7 +12,7 @@ using System.Runtime.InteropServices.ComTypes;
 
 namespace AldaraHost
 {
-    public class StandIn : DispatchProxy
+    class StandIn : DispatchProxy
     {
         static readonly Assembly Library = typeof(Aldara.Application).Assembly;
 
@@ -28,7 +28,6 @@ namespace AldaraHost
             .Where(t => t.IsInterface && t.GetCustomAttribute<CoClassAttribute>() != null)
             .SelectMany(DirectBases));
 
-        Type[] answered;
         Type[] sources;
         readonly Dictionary<string, object> values = new Dictionary<string, object>();
         readonly List<object> items = new List<object>();
@@ -51,21 +50,18 @@ namespace AldaraHost
         internal static object For(Type requested)
         {
             var coclass = requested.GetCustomAttribute<CoClassAttribute>()?.CoClass;
-            var own = (coclass != null ? coclass.GetInterfaces() : requested.GetInterfaces().Append(requested)).ToList();
-            var extensions = Library.GetTypes().Where(t => t.IsInterface && !own.Contains(t) && !DefaultInterfaces.Contains(t)
-                && DirectBases(t).Any(b => b.Assembly == Library && own.Contains(b)));
-            var answered = own.Concat(extensions).Append(typeof(IConnectionPointContainer)).Distinct().ToArray();
-
             if (!ObjectInterfaces.TryGetValue(requested, out var objectInterface))
             {
+                var own = (coclass != null ? coclass.GetInterfaces() : requested.GetInterfaces().Append(requested)).ToList();
+                var extensions = Library.GetTypes().Where(t => t.IsInterface && !own.Contains(t) && !DefaultInterfaces.Contains(t)
+                    && DirectBases(t).Any(b => b.Assembly == Library && own.Contains(b)));
                 var builder = Objects.DefineType("Aldara." + requested.Name, TypeAttributes.Public | TypeAttributes.Interface | TypeAttributes.Abstract);
-                foreach (var itf in answered)
+                foreach (var itf in own.Concat(extensions).Append(typeof(IConnectionPointContainer)).Distinct())
                     builder.AddInterfaceImplementation(itf);
                 ObjectInterfaces[requested] = objectInterface = builder.CreateType();
             }
 
             var standIn = (StandIn)Create(objectInterface, typeof(StandIn));
-            standIn.answered = answered;
             standIn.sources = (coclass?.GetCustomAttribute<ComSourceInterfacesAttribute>()?.Value ?? "")
                 .Split('\0', StringSplitOptions.RemoveEmptyEntries).Select(name => Library.GetType(name, true)).ToArray();
             return standIn;
@@ -176,7 +172,7 @@ namespace AldaraHost
                 return NewValue(method.ReturnType);
             var item = (StandIn)For(method.ReturnType);
             for (int i = 0; i < parameters.Length; i++)
-                if (item.answered.Any(itf => itf.GetProperties().Any(p => p.Name == parameters[i].Name)))
+                if (item.GetType().GetInterfaces().Any(itf => itf.GetProperties().Any(p => p.Name == parameters[i].Name)))
                     item.values[parameters[i].Name] = args[i];
             var index = Array.FindIndex(parameters, p => p.Name == "Index");
             items.Insert(method.Name == "Insert" && index >= 0 ? (int)args[index] : items.Count, item);
