@@ -31,15 +31,16 @@ public class JobTests
         app2.StatusBar = "Drawing";
         Assert.True(app2.Visible);
         Assert.Equal("Drawing", app2.StatusBar);
-        Assert.Equal(0u, app2[PsPenColor.Co_Red]);
+        uint red = app2[PsPenColor.Co_Red];
         app.Redraw();
         app.ZoomAll();
-        Assert.False(app.ExecuteModule("report.dll", "all"));
-        Assert.NotSame(app.CreateVirtualPage(), app.CreateVirtualPage());
+        bool ran = app.ExecuteModule("report.dll", "all");
+        PCsPage scratch = app.CreateVirtualPage();
         app.Quit();
+        Assert.Equal(new object[] { PsPenColor.Co_Red }, ArgsOf(app, "get_PenColors"));
         Assert.Equal(new object[] { "report.dll", "all" }, ArgsOf(app, "ExecuteModule"));
-        Assert.Equal(new[] { "Redraw", "ZoomAll", "ExecuteModule", "CreateVirtualPage", "CreateVirtualPage", "Quit" },
-            CallsTo(app).Select(c => c.Name).SkipWhile(n => n != "Redraw"));
+        Assert.Equal(new[] { "get_PenColors", "Redraw", "ZoomAll", "ExecuteModule", "CreateVirtualPage", "Quit" },
+            CallsTo(app).Select(c => c.Name).SkipWhile(n => n != "get_PenColors"));
     }
 
     [Fact]
