@@ -101,11 +101,11 @@ namespace Aldara
         get; }
 
         /// <summary>
-        /// TextType has the same enum type as Origin but is read-only and has its own DispId, so
-        /// the two are distinct values.
+        /// TextType is read-only and tells what kind of text this is, as a PsTextType; Origin is
+        /// where the text is anchored.
         /// </summary>
         [DispId(404)]
-        Aldara.PsTextOrigin TextType { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), DispId(404)]
+        Aldara.PsTextType TextType { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), DispId(404)]
         get; }
 
         [DispId(405)]

@@ -151,6 +151,8 @@ public class JobTests
         Assert.NotNull(motor.Connections);
         Assert.NotNull(motor.Reference);
         Assert.NotSame(motor.LibType, lamp.LibType);
+        // A name text tells its kind as a PsTextType, the enum that FindByType takes.
+        Assert.IsType<PsTextType>(((IPCsNameText2)Start<PCsNameText>()).TextType);
 
         var drawing = (IPCsDrawing2)((IPCsDocument2)document).Drawing;
         PCsList cables = drawing.Lists.CreateCableList("all");
