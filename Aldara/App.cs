@@ -6,14 +6,13 @@ namespace Aldara
 
 
     /// <summary>
-    /// Member list of the automation object. InterfaceTypeAttribute value 1 is
-    /// ComInterfaceType.InterfaceIsIUnknown, so calls go through the vtable in declaration order,
-    /// not through IDispatch by DispId.
+    /// Member list of the automation object. As an IUnknown interface it takes calls through the
+    /// vtable in declaration order, not through IDispatch by DispId.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("C5E8FDA6-C88D-11D1-AE4B-0020AF16D64A")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(1)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface App
     {
 
@@ -1099,14 +1098,13 @@ namespace Aldara
     }
 
     /// <summary>
-    /// COM class bound to the application's CLSID. ClassInterfaceAttribute value 0 is
-    /// ClassInterfaceType.None, so no class interface is generated, and the class is reached
-    /// through App and IApp.
+    /// COM class bound to the application's CLSID. It has no class interface, so the class is
+    /// reached through App and IApp.
     /// </summary>
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("C5E8FDA6-C88D-11D1-AE4B-0020AF16D64A")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public class AppClass : IApp, App
     {
 

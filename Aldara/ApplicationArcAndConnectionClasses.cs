@@ -6,12 +6,12 @@ namespace Aldara
     
     
     /// <summary>
-    /// ClassInterface value 0 means no class interface is generated; every call goes through the
+    /// No class interface is generated; every call goes through the
     /// listed interfaces, and events arrive through the source interface named in
     /// ComSourceInterfaces, whose list is double-null terminated.
     /// </summary>
     [ComImport()]
-    [ClassInterface(((short)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("Aldara.IPCsApplicationEvents\0\0")]
     [Guid("B64DF565-EF43-4E1E-AC9A-7A30423148DB")]
     public class PCsApplication : object, IPCsApplication, Application, IPCsApplicationEvents_Event, IPCsApplication2, IPCsBase
@@ -56,12 +56,12 @@ namespace Aldara
         public virtual extern string LoadString([In()] int Identifier);
         
         /// <summary>
-        /// TypeLibFunc value 64 marks the member as hidden in the type library. The return is a
+        /// The member is hidden in the type library. The return is a
         /// window handle carried as a uint, so it must not be treated as a pointer-sized value on a
         /// 64-bit process.
         /// </summary>
         [DispId(204)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: ComAliasName("Aldara.TWindowHandle")]
         public virtual extern uint SetOleStatusbarText([In()] int PanelIndex, [In()] [MarshalAs(UnmanagedType.BStr)] string Text, [In()] int Width, [In()] byte Alignment);
@@ -200,7 +200,7 @@ namespace Aldara
         extern string Aldara.IPCsApplication2.LoadString([In()] int Identifier);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: ComAliasName("Aldara.TWindowHandle")]
         extern uint Aldara.IPCsApplication2.SetOleStatusbarText([In()] int PanelIndex, [In()] [MarshalAs(UnmanagedType.BStr)] string Text, [In()] int Width, [In()] byte Alignment);
         
@@ -263,7 +263,7 @@ namespace Aldara
     /// the same figure calls by id.
     /// </summary>
     [ComImport()]
-    [ClassInterface(((short)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("770453A0-8CC8-4C42-B118-C6E899AD3154")]
     public class PCsArcClass : object, IPCsArc, PCsArc, IPCsBase
     {
@@ -325,7 +325,7 @@ namespace Aldara
     }
     
     [ComImport()]
-    [ClassInterface(((short)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("7253EEE5-24CC-42C5-A1C9-95EA7D104D7F")]
     public class PCsArcsClass : object, IPCsArcs, PCsArcs, IPCsBase, System.Collections.IEnumerable
     {
@@ -375,7 +375,7 @@ namespace Aldara
     }
     
     [ComImport()]
-    [ClassInterface(((short)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("37DA9814-4B50-48CC-A643-1293C13C17D7")]
     public class PCsBasePageRefClass : object, IPCsBasePageRef, PCsBasePageRef, IPCsBase
     {
@@ -390,7 +390,7 @@ namespace Aldara
     }
     
     [ComImport()]
-    [ClassInterface(((short)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("8645DC89-9501-4EBF-A7CD-49DD65164AC6")]
     public class PCsComponentDatabaseClass : object, IPCsComponentDatabase, PCsComponentDatabase, IPCsBase
     {
@@ -405,7 +405,7 @@ namespace Aldara
     }
     
     [ComImport()]
-    [ClassInterface(((short)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("A289BCF1-E902-44B2-96B3-BA3E24D5B2B1")]
     public class PCsConnectionClass : object, IPCsConnection, PCsConnection, IPCsBase
     {
@@ -460,7 +460,7 @@ namespace Aldara
     }
     
     [ComImport()]
-    [ClassInterface(((short)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("B17309C1-144A-45AC-B1DA-7D5507DD6073")]
     public class PCsConnectionTextsClass : object, IPCsConnectionTexts, PCsConnectionTexts, IPCsBase
     {

@@ -7,10 +7,9 @@ namespace Aldara
 
     /// <summary>
     /// Members of a ComImport interface map to vtable slots in declaration order, so reordering,
-    /// inserting or removing members here misaligns every later call. TypeLibType 4160 is 0x1000 |
-    /// 0x40, the dispatchable and dual flags.
+    /// inserting or removing members here misaligns every later call.
     /// </summary>
-    [ComImport, TypeLibType(4160), Guid("BC2F1F85-76B3-408D-860D-215F963B9A40")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("BC2F1F85-76B3-408D-860D-215F963B9A40")]
     public interface IPCsArc : IPCsStatusPoint
     {
         /// <summary>
@@ -33,7 +32,7 @@ namespace Aldara
         void Delete();
     }
 
-    [ComImport, TypeLibType(4160), Guid("64AF72DA-7A46-4033-BFE9-034BEEC408FF")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("64AF72DA-7A46-4033-BFE9-034BEEC408FF")]
     public partial interface IPCsArcs : IEnumerable
     {
         /// <summary>
@@ -60,7 +59,7 @@ namespace Aldara
         PCsArc AddXYZ([In] int CenterX, [In] int CenterY, [In] int CenterZ, [In] int Radius, [In] int StartAng = 0, [In] int EndAng = 0xe10);
     }
 
-    [ComImport, TypeLibType(4160), Guid("970CEB0E-ACAA-4E3F-B5B1-12833D73FF3B")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("970CEB0E-ACAA-4E3F-B5B1-12833D73FF3B")]
     public interface IPCsBase
     {
         /// <summary>
@@ -80,7 +79,7 @@ namespace Aldara
         void AssignTo([In, MarshalAs(UnmanagedType.Interface)] IPCsBase Obj);
     }
 
-    [ComImport, TypeLibType(4160), Guid("C5A27EFD-744C-4DCD-B4B5-1E4AC44023C7")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("C5A27EFD-744C-4DCD-B4B5-1E4AC44023C7")]
     public interface IPCsConnection : IPCsJoinPoint
     {
         [DispId(0xcc), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -101,7 +100,7 @@ namespace Aldara
         void Delete();
     }
 
-    [ComImport, TypeLibType(4160), Guid("9CC2A147-2E7D-4613-B505-10B5AAD7AD2D")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("9CC2A147-2E7D-4613-B505-10B5AAD7AD2D")]
     public interface IPCsConnections : IEnumerable
     {
         /// <summary>
@@ -113,14 +112,14 @@ namespace Aldara
         new IEnumerator GetEnumerator();
     }
 
-    [ComImport, Guid("A07DB9EC-882F-4041-8B69-A16E8AD3BA8D"), TypeLibType(4160)]
+    [ComImport, Guid("A07DB9EC-882F-4041-8B69-A16E8AD3BA8D"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IPCsDataLink : IPCsObject
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(190)]
         bool HasSameOwnerDrawing([In, MarshalAs(UnmanagedType.Interface)] PCsObject AObject);
     }
 
-    [ComImport, TypeLibType(4160), Guid("90B2DFB9-8544-4BFE-9ECD-3E23B69ECF7D")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("90B2DFB9-8544-4BFE-9ECD-3E23B69ECF7D")]
     public interface IPCsDatafield : IPCsText
     {
         [DispId(0xcc), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -152,10 +151,10 @@ namespace Aldara
     }
 
     /// <summary>
-    /// InterfaceType(1) makes this interface IUnknown-only. Calls go strictly through vtable slots
+    /// InterfaceIsIUnknown makes this interface IUnknown-only. Calls go strictly through vtable slots
     /// and DispIds are not used for dispatch, so the member order below is the contract.
     /// </summary>
-    [ComImport, TypeLibType(0x40), Guid("F4E0CF05-3AA2-4D46-B9AD-C199940CE630"), InterfaceType(1)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual), Guid("F4E0CF05-3AA2-4D46-B9AD-C199940CE630"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IPCsDatafields
     {
         [DispId(0x65), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -173,7 +172,7 @@ namespace Aldara
         IEnumerator GetEnumerator();
     }
 
-    [ComImport, Guid("C7485B3E-E4D1-49C0-AD43-BD4E390FC792"), TypeLibType(4160)]
+    [ComImport, Guid("C7485B3E-E4D1-49C0-AD43-BD4E390FC792"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IPCsDialog
     {
         /// <summary>
@@ -183,7 +182,7 @@ namespace Aldara
         int Execute();
     }
 
-    [ComImport, TypeLibType(4160), Guid("D7D52290-DB58-45FA-85BB-25FB073FA5AA")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("D7D52290-DB58-45FA-85BB-25FB073FA5AA")]
     public interface IPCsDocument
     {
         /// <summary>
@@ -204,15 +203,15 @@ namespace Aldara
         [DispId(0xd8), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void Print();
         /// <summary>
-        /// TypeLibFunc 0x40 marks this member as hidden in the type library. It stays callable from
+        /// This member is hidden in the type library. It stays callable from
         /// .NET.
         /// </summary>
-        [TypeLibFunc(0x40), DispId(0xdb), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xdb), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void BeginUndo([In, MarshalAs(UnmanagedType.BStr)] string Title);
         /// <summary>
         /// This is hidden in the type library in the same way as BeginUndo.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xdc), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xdc), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void EndUndo();
         [DispId(0xdd), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void Undo();

@@ -51,7 +51,7 @@ namespace Aldara
     /// 	<para>The Aldara PCs Data Link class represents a datalink in a Aldara drawing.</para>
     /// 	<para> Object identifier: Aldara.PCsDataLink</para>
     /// </summary>
-    [ComImport, Guid("E1479499-9BA1-41E9-A655-6C2BA3AD1FEB"), ClassInterface(ClassInterfaceType.None), TypeLibType((short) 0x2)]    
+    [ComImport, Guid("E1479499-9BA1-41E9-A655-6C2BA3AD1FEB"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]    
     public class PCsDataLinkClass : IPCsDataLink, PCsDataLink, IPCsBase
     {
         /// <summary>
@@ -87,7 +87,7 @@ namespace Aldara
 
 
     /// <summary>The Aldara PCs Datafield class.</summary>
-    [ComImport, Guid("7B49979D-FE87-4E04-ABCE-EE323F33B653"), ClassInterface(ClassInterfaceType.None), TypeLibType((short) 0x2)]    
+    [ComImport, Guid("7B49979D-FE87-4E04-ABCE-EE323F33B653"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]    
     public class PCsDatafieldClass : IPCsDatafield, PCsDatafield, IPCsBase
     {
         /// <summary>
@@ -285,7 +285,7 @@ namespace Aldara
     /// 	<para>The Aldara PCs Document class represents a drawing in Aldara.</para>
     /// 	<para> Object identifier: Aldara.PCsDocument</para>
     /// </summary>
-    [ComImport, Guid("62D5AF39-C3C0-4B10-B199-39C0875ABEEC"), ClassInterface(ClassInterfaceType.None), TypeLibType((short) 0x2)]    
+    [ComImport, Guid("62D5AF39-C3C0-4B10-B199-39C0875ABEEC"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]    
     public class PCsDocumentClass : IPCsDocument, PCsDocument, IPCsDocument2, IPCsBase
     {
         /// <summary>
@@ -350,7 +350,7 @@ namespace Aldara
         /// 	<para>DISPID: 219 </para>
         /// 	<para>Declaration: BeginUndo(BSTR)</para>
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(219)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(219)]
         public virtual extern void BeginUndo([In, MarshalAs(UnmanagedType.BStr)] string Title);
         /// <summary>
         /// <para>Sets one or more events in the undo-buffer.</para>
@@ -358,7 +358,7 @@ namespace Aldara
         /// 	<para>DISPID: 220 </para>
         /// 	<para>Declaration: EndUndo</para>
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(220), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(220), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void EndUndo();
         /// <summary>
         /// <para>Undo the execute event.</para>
@@ -561,17 +561,17 @@ namespace Aldara
         }
 
         /// <summary>
-        /// TypeLibFunc 0x40 is the hidden flag, so type library browsers hide BeginUndo. It is
+        /// Type library browsers hide BeginUndo. It is
         /// still callable from here. Pair BeginUndo with EndUndo around the changes that should be
         /// grouped in the undo buffer.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         extern void IPCsDocument2.BeginUndo([In, MarshalAs(UnmanagedType.BStr)] string Title);
         /// <summary>
         /// Also hidden. The flag must match the one on the public EndUndo so that both interfaces
         /// describe the member the same way.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         extern void IPCsDocument2.EndUndo();
         /// <summary>
         /// Mirrors the public Undo.
@@ -609,7 +609,7 @@ namespace Aldara
         /// 	<para>Member of Aldara.PCsDocument</para>
         /// 	<para>Declaration: Equals(IUnknown*)</para>
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern bool Equals([In, MarshalAs(UnmanagedType.Interface)] IPCsBase Obj);
         /// <summary>
         /// <para>Checks if document is erased.</para>

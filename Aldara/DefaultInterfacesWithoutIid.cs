@@ -53,9 +53,9 @@ namespace Aldara
         void Print();
         PCsSelectStatus SelectStatus { [MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)] get; }
         uint Handle { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void BeginUndo([In, MarshalAs(UnmanagedType.BStr)] string Title);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void EndUndo();
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Undo();
@@ -67,7 +67,7 @@ namespace Aldara
         bool GotoObject([In, MarshalAs(UnmanagedType.IUnknown)] object AObject, [In] psGotoObjectOption Options);
         [MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)]
         IPCsDocument2 Copy();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool Equals([In, MarshalAs(UnmanagedType.Interface)] IPCsBase Obj);
         [MethodImpl(MethodImplOptions.InternalCall)]
         bool IsErased();

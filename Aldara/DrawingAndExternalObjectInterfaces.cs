@@ -11,7 +11,7 @@ namespace Aldara
 	/// </summary>
 	[Guid("9CD75DDE-BDF9-446F-BB19-3BEDF942A0A1")]
 	[ComImport]
-	[TypeLibType((short) 0x1040)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IPCsDrawing2 : IPCsDrawing
 	{
 		[DispId(201)]
@@ -166,7 +166,7 @@ namespace Aldara
 		{
 			// The 0x0440 flags mark this getter as hidden in the type library, so browsers and
 			// IntelliSense built from it do not list Lists, though it is still callable.
-			[TypeLibFunc((short) 0x0440)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 			[DispId(215)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[return: MarshalAs(UnmanagedType.Interface)]
@@ -248,7 +248,7 @@ namespace Aldara
 		/// object has been removed while this wrapper still holds a reference.
 		/// </summary>
 		[DispId(303)]
-		[TypeLibFunc((short) 0x0040)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		bool IsErased();
 		/// <summary>
@@ -277,7 +277,7 @@ namespace Aldara
 	/// </summary>
 	[Guid("BA0AFD46-55FF-48BA-87F2-5FC856AE81C7")]
 	[ComImport]
-	[TypeLibType((short) 0x1040)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IPCsDrawingPreferences2 : IPCsDrawingPreferences
 	{
 		[DispId(201)]
@@ -432,7 +432,7 @@ namespace Aldara
 	/// </summary>
 	[Guid("E51DE5D6-F827-476C-A50A-08BDA31F3257")]
 	[ComImport]
-	[TypeLibType((short) 0x1040)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IPCsExternalObject : IPCsStatusPoint
 	{
 		[DispId(204)]
@@ -471,7 +471,7 @@ namespace Aldara
 		[DispId(306)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void SaveToStream([In, MarshalAs(UnmanagedType.IUnknown)] object Stream, [In] int Options);
-		[TypeLibFunc((short) 0x0040)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(307)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void LoadFromStream([In, MarshalAs(UnmanagedType.IUnknown)] object Stream);
@@ -479,11 +479,11 @@ namespace Aldara
 		/// CustomCommand carries its arguments and results as VARIANTs; Results is an out parameter
 		/// that is filled even though the method also returns bool.
 		/// </summary>
-		[TypeLibFunc((short) 0x0040)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(309)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		bool CustomCommand([In, MarshalAs(UnmanagedType.BStr)] string Command, [In, MarshalAs(UnmanagedType.Struct)] object Params, [MarshalAs(UnmanagedType.Struct)] out object Results);
-		[TypeLibFunc((short) 0x0040)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(310)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		bool IsErased();
@@ -497,7 +497,7 @@ namespace Aldara
 	
 	[Guid("5C3A5FE5-91C7-44ED-BE25-EEE64F549345")]
 	[ComImport]
-	[TypeLibType((short) 0x1040)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IPCsFileDialog : IPCsDialog
 	{
 		/// <summary>
@@ -511,7 +511,7 @@ namespace Aldara
 	
 	[Guid("AE4237D8-E4BE-427B-AC4E-14D3EB492067")]
 	[ComImport]
-	[TypeLibType((short) 0x1040)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IPCsExternalObjects
 	{
 		/// <summary>

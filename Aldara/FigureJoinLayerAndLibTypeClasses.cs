@@ -10,7 +10,7 @@ namespace Aldara
     /// TypeLibType flag 2 is TYPEFLAG_FCANCREATE, so this coclass can be created directly with new;
     /// classes without the flag have to be obtained from other objects.
     /// </summary>
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("781F4867-F664-48AD-B2DA-CA74A60DDEDF")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
@@ -62,7 +62,7 @@ namespace Aldara
         public virtual extern void AssignTo([In()] [MarshalAs(UnmanagedType.Interface)] IPCsBase Obj);
     }
     
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("E8830229-D4F0-4D2C-92F6-64E9CBF39BCF")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("Aldara.IPCsFileDialogEvents\0\0")]
@@ -92,7 +92,7 @@ namespace Aldara
     /// TypeLibType flag 25 combines FCANCREATE, FHIDDEN and FAPPOBJECT (1 + 8 + 16), so its members
     /// act as global functions of the application.
     /// </summary>
-    [TypeLibType(((short)(25)))]
+    [TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FPreDeclId | TypeLibTypeFlags.FHidden)]
     [Guid("EB175FFF-2D77-40C2-AE35-F305475526C0")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
@@ -109,7 +109,7 @@ namespace Aldara
         public virtual extern string BuildReferenceDesignationString([In()] [MarshalAs(UnmanagedType.BStr)] string FunctionalAspect, [In()] [MarshalAs(UnmanagedType.BStr)] string LocationAspect, [In()] [MarshalAs(UnmanagedType.BStr)] string Reserved, [In()] [MarshalAs(UnmanagedType.BStr)] string ProductAspect, [In()] [MarshalAs(UnmanagedType.BStr)] string FormatString);
     }
     
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("E138DAF2-889B-4274-ADE0-AD0EDF98FEC8")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
@@ -178,7 +178,7 @@ namespace Aldara
         public virtual extern void AssignTo([In()] [MarshalAs(UnmanagedType.Interface)] IPCsBase Obj);
     }
     
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("4EB5D98C-8845-439D-B758-592EB020FD56")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
@@ -382,7 +382,7 @@ namespace Aldara
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(201)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern int GetHandle();
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -8,7 +8,7 @@ namespace Aldara
     /// COM interface for the application object; the slot order of members is the vtable layout, so
     /// members must not be reordered, inserted or removed.
     /// </summary>
-    [ComImport, Guid("226A846F-E175-4CE5-8C6F-B57EC56EEAB6"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("226A846F-E175-4CE5-8C6F-B57EC56EEAB6"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public partial interface IPCsApplication
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x199)]
@@ -26,10 +26,10 @@ namespace Aldara
         [DispId(0xcb), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)]
         string LoadString([In] int Identifier);
         /// <summary>
-        /// TypeLibFunc 0x40 marks this member as hidden in the type library; the return value is a
+        /// This member is hidden in the type library; the return value is a
         /// window handle alias carried as uint.
         /// </summary>
-        [TypeLibFunc((short) 0x40), DispId(0xcc), MethodImpl(MethodImplOptions.InternalCall)][return: ComAliasName("Aldara.TWindowHandle")]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xcc), MethodImpl(MethodImplOptions.InternalCall)][return: ComAliasName("Aldara.TWindowHandle")]
         uint SetOleStatusbarText([In] int PanelIndex, [In, MarshalAs(UnmanagedType.BStr)] string Text, [In] int Width, [In] byte Alignment);
         /// <summary>
         /// SpecialName with a get_ prefix makes this an indexed property accessor with an argument,
@@ -48,7 +48,7 @@ namespace Aldara
     /// inherit base vtable slots, so this repetition keeps the derived layout matching the native
     /// one.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("F6256177-1C51-460F-84C7-AB1905D508E5")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("F6256177-1C51-460F-84C7-AB1905D508E5")]
     public interface IPCsApplication2 : IPCsApplication
     {
         /// <summary>
@@ -95,7 +95,7 @@ namespace Aldara
         void ZoomAll();
         [DispId(0xcb), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)]
         string LoadString([In] int Identifier);
-        [TypeLibFunc((short) 0x40), DispId(0xcc), MethodImpl(MethodImplOptions.InternalCall)][return: ComAliasName("Aldara.TWindowHandle")]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xcc), MethodImpl(MethodImplOptions.InternalCall)][return: ComAliasName("Aldara.TWindowHandle")]
         uint SetOleStatusbarText([In] int PanelIndex, [In, MarshalAs(UnmanagedType.BStr)] string Text, [In] int Width, [In] byte Alignment);
         [DispId(0xcd), SpecialName, MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)]
         PCsDialog get_Dialogs([In] psDialogKind Kind);
@@ -122,10 +122,10 @@ namespace Aldara
     }
 
     /// <summary>
-    /// InterfaceType 2 makes this a dispatch-only source interface, so events arrive through
+    /// InterfaceIsIDispatch makes this a dispatch-only source interface, so events arrive through
     /// IDispatch.Invoke matched by DispId.
     /// </summary>
-    [Guid("4576D15E-0EE2-4B1B-8AC3-2E820FEE1222"), InterfaceType((short) 2), TypeLibType((short) 0x1000), ComImport]
+    [Guid("4576D15E-0EE2-4B1B-8AC3-2E820FEE1222"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IPCsApplicationEvents
     {
         /// <summary>

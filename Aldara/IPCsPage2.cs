@@ -4,12 +4,12 @@ using System.Runtime.InteropServices;
 namespace Aldara
 {
 	/// <summary>
-	/// COM interface for one drawing page, extending IPCsPage. TypeLibType 4160 marks it dual and
-	/// dispatchable, so late-bound callers reach each member through its DispId and those numbers
+	/// COM interface for one drawing page, extending IPCsPage. It is dual and dispatchable, so
+	/// late-bound callers reach each member through its DispId and those numbers
 	/// must stay as they are.
 	/// </summary>
 	[ComImport]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("D0465CE5-FBE4-4CDC-9457-991F4C1FBE45")]
 	public interface IPCsPage2 : IPCsPage
 	{
@@ -127,12 +127,12 @@ namespace Aldara
 			// TypeLibFunc 512 marks this accessor as the type library's default member.
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 			[DispId(402)]
-			[TypeLibFunc(512)]
+			[TypeLibFunc(TypeLibFuncFlags.FUiDefault)]
 			[return: MarshalAs(UnmanagedType.BStr)]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 			[DispId(402)]
-			[TypeLibFunc(512)]
+			[TypeLibFunc(TypeLibFuncFlags.FUiDefault)]
 			[param: In]
 			[param: MarshalAs(UnmanagedType.BStr)]
 			set;
@@ -462,12 +462,12 @@ namespace Aldara
 		}
 
 		/// <summary>
-		/// TypeLibFunc 64 hides this member from type library browsers, but callers can still
+		/// This member is hidden from type library browsers, but callers can still
 		/// invoke it.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(422)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		bool IsErased();
 
 		[DispId(423)]

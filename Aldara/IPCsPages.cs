@@ -10,7 +10,7 @@ namespace Aldara
 	/// </summary>
 	[ComImport]
 	[Guid("DAC4E978-E186-4E2F-925F-E796EC3442D6")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public partial interface IPCsPages : IEnumerable
 	{
 		/// <summary>

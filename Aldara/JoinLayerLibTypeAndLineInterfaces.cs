@@ -3,12 +3,11 @@ namespace Aldara
 
     #region IPCsGlobal2
     /// <summary>
-    /// TypeLibType 4160 is 0x1040, the dual (0x40) and dispatchable (0x1000) flags together. Calls
-    /// can therefore go through either the vtable or IDispatch, and both paths must keep matching
-    /// this declaration.
+    /// The interface is dual and dispatchable. Calls can therefore go through either the
+    /// vtable or IDispatch, and both paths must keep matching this declaration.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.TypeLibType((System.Int16)4160)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.Guid("200950A3-3BE4-415A-B5C9-10D3D5A340C8")]
     public interface IPCsGlobal2 : IPCsGlobal
     {
@@ -30,7 +29,7 @@ namespace Aldara
     /// </summary>
     [global::System.Runtime.InteropServices.Guid("5B281FCC-D09C-4C0C-935C-EFE272D57E0F")]
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.TypeLibType((System.Int16)4160)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IPCsJoin : global::System.Collections.IEnumerable
     {
         /// <summary>
@@ -47,7 +46,7 @@ namespace Aldara
     #region IPCsJoins
     [global::System.Runtime.InteropServices.Guid("13FA989D-485B-4BE2-9062-148F69DA8D33")]
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.TypeLibType((System.Int16)4160)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IPCsJoins : global::System.Collections.IEnumerable
     {
         [global::System.Runtime.InteropServices.DispId(-4)]
@@ -59,7 +58,7 @@ namespace Aldara
     #region IPCsJoinPoint
     [global::System.Runtime.InteropServices.Guid("3FB4759B-B7DE-4801-9375-6872D0B4A4A8")]
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.TypeLibType((System.Int16)4160)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IPCsJoinPoint : IPCsStatusPoint
     {
         /// <summary>
@@ -108,7 +107,7 @@ namespace Aldara
 
     #region IPCsLayer
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.TypeLibType((System.Int16)4160)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.Guid("60A0B67B-DCBD-4ADE-8E39-12761C092AAC")]
     public interface IPCsLayer : IPCsObject
     {
@@ -124,7 +123,7 @@ namespace Aldara
     #region IPCsLayers
     [global::System.Runtime.InteropServices.Guid("FEAF952B-B3F0-4671-AF8B-2026453A177E")]
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.TypeLibType((System.Int16)4160)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IPCsLayers : global::System.Collections.IEnumerable
     {
         [global::System.Runtime.InteropServices.DispId(-4)]
@@ -143,7 +142,7 @@ namespace Aldara
 
     #region IPCsLibType
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.TypeLibType((System.Int16)4160)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.Guid("EF5253F8-0F9C-47A5-8BA7-2D369B12A62D")]
     public interface IPCsLibType : IPCsFigure
     {
@@ -162,7 +161,7 @@ namespace Aldara
     /// so members must not be reordered, inserted or removed.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.TypeLibType((System.Int16)4160)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.Guid("7203263B-5703-4251-B3A4-827118605237")]
     public interface IPCsLibType2 : IPCsLibType
     {
@@ -410,7 +409,7 @@ namespace Aldara
     #region IPCsLibTypeConnections
     [global::System.Runtime.InteropServices.Guid("0573CF73-2CD7-4B66-BABA-4421EC53A302")]
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.TypeLibType((System.Int16)4160)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IPCsLibTypeConnections : IPCsConnections
     {
         [global::System.Runtime.InteropServices.DispId(-4)]
@@ -430,7 +429,7 @@ namespace Aldara
     #region IPCsLibTypes
     [global::System.Runtime.InteropServices.Guid("4C394DA5-F3F7-49AE-BFA0-84899BBB6D25")]
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.TypeLibType((System.Int16)4160)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IPCsLibTypes : global::System.Collections.IEnumerable
     {
         /// <summary>
@@ -461,11 +460,11 @@ namespace Aldara
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new global::System.Collections.IEnumerator GetEnumerator();
         /// <summary>
-        /// TypeLibFunc 64 is the hidden flag. The member stays callable but browsers and
+        /// The member is hidden. It stays callable but browsers and
         /// IntelliSense built from the type library hide it.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(201)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((System.Int16)64)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         System.Int32 GetHandle();
     }
@@ -478,7 +477,7 @@ namespace Aldara
     /// </summary>
     [global::System.Runtime.InteropServices.Guid("13AECE11-B1EA-459C-BE19-7F484E12D3EE")]
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.TypeLibType((System.Int16)4160)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IPCsLine
     {
         /// <summary>

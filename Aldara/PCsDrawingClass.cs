@@ -201,10 +201,10 @@ namespace Aldara
         extern int IPCsDrawing2.SetProjectData([In, MarshalAs(UnmanagedType.BStr)] string FieldName, [In, MarshalAs(UnmanagedType.BStr)] string Value);
 
         /// <summary>
-        /// TypeLibFunc(1088) marks this member as hidden and not browsable in the type library.
+        /// This member is hidden and not browsable in the type library.
         /// </summary>
         extern PCsLists IPCsDrawing2.Lists {
-            [TypeLibFunc(1088)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             [return : MarshalAs(UnmanagedType.Interface)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
@@ -255,9 +255,9 @@ namespace Aldara
         public virtual extern bool Equals([In, MarshalAs(UnmanagedType.Interface)] IPCsBase Obj);
 
         /// <summary>
-        /// TypeLibFunc(64) hides this from browsers; it can still be called.
+        /// Hidden from browsers; it can still be called.
         /// </summary>
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool IsErased();
 

@@ -68,20 +68,20 @@ namespace Aldara
         public virtual extern void SaveToStream([In, MarshalAs(UnmanagedType.IUnknown)] object Stream, [In] int Options);
 
         /// <summary>
-        /// Hidden through TypeLibFunc(64) but still callable.
+        /// Hidden in the type library but still callable.
         /// </summary>
         [DispId(307)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void LoadFromStream([In, MarshalAs(UnmanagedType.IUnknown)] object Stream);
 
         [DispId(309)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern bool CustomCommand([In, MarshalAs(UnmanagedType.BStr)] string Command, [In, MarshalAs(UnmanagedType.Struct)] object Params, [Out, MarshalAs(UnmanagedType.Struct)] out object Results);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(310)]
         public virtual extern bool IsErased();
 

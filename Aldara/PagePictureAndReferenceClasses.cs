@@ -8,10 +8,10 @@ namespace Aldara
     /// <summary>
     /// ComSourceInterfaces takes a null-separated list ending in a double null, so this one string
     /// names the single event interface whose events surface through IPCsPageEvents_Event.
-    /// ClassInterface 0 is None: no class interface is generated, and callers reach the object only
+    /// No class interface is generated, and callers reach the object only
     /// through the interfaces listed.
     /// </summary>
-    [Guid("FBCA35D8-E6C5-43E9-8396-0C75F74EC77E"), ComSourceInterfaces("Aldara.IPCsPageEvents\0\0"), ClassInterface((short) 0), ComImport]
+    [Guid("FBCA35D8-E6C5-43E9-8396-0C75F74EC77E"), ComSourceInterfaces("Aldara.IPCsPageEvents\0\0"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class PCsPageClass : IPCsPage, PCsPage, IPCsPageEvents_Event, IPCsBase
     {
         [DispId(201)]
@@ -116,7 +116,7 @@ namespace Aldara
         public virtual extern void AssignTo([In, MarshalAs(UnmanagedType.Interface)] IPCsBase Obj);
     }
 
-    [ClassInterface((short) 0), Guid("5890B5FC-45F1-4F0D-9666-66AE3378CC18"), ComImport]
+    [ClassInterface(ClassInterfaceType.None), Guid("5890B5FC-45F1-4F0D-9666-66AE3378CC18"), ComImport]
     public class PCsPageReferenceClass : IPCsPageReference, PCsPageReference, IPCsBase
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -128,10 +128,10 @@ namespace Aldara
     }
 
     /// <summary>
-    /// TypeLibType 2 marks the coclass as creatable (FCanCreate). IEnumerable is listed so that
+    /// FCanCreate marks the coclass as creatable. IEnumerable is listed so that
     /// foreach works over the page list.
     /// </summary>
-    [Guid("976F1EBD-4D61-458C-B532-6796750F5D83"), ComSourceInterfaces("Aldara.IPCsPagesEvents\0\0"), TypeLibType((short) 2), ClassInterface((short) 0), ComImport]
+    [Guid("976F1EBD-4D61-458C-B532-6796750F5D83"), ComSourceInterfaces("Aldara.IPCsPagesEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport]
     public class PCsPagesClass : IPCsPages, PCsPages, IPCsPagesEvents_Event, IPCsBase, IEnumerable
     {
         [DispId(0)]
@@ -174,7 +174,7 @@ namespace Aldara
     /// The hex DispIds in this class equal the decimal ones used elsewhere: 0xcc is 204, 0xd1 is
     /// 209, and 0x131 is 305. Compare them as numbers when matching them against the type library.
     /// </summary>
-    [TypeLibType((short) 2), Guid("F37D8C1D-E994-45AB-B597-CC1BCB68823F"), ComSourceInterfaces("Aldara.IPCsPictureEvents\0\0"), ClassInterface((short) 0), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("F37D8C1D-E994-45AB-B597-CC1BCB68823F"), ComSourceInterfaces("Aldara.IPCsPictureEvents\0\0"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class PCsPictureClass : IPCsPicture, PCsPicture, IPCsPictureEvents_Event
     {
         /// <summary>
@@ -213,13 +213,13 @@ namespace Aldara
         [DispId(0x132), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SaveToStream([In, MarshalAs(UnmanagedType.IUnknown)] object Stream, [In] int Options);
         /// <summary>
-        /// TypeLibFunc 0x40 is FHidden. The member is hidden from browsers but can still be called.
+        /// The member is hidden from browsers but can still be called.
         /// </summary>
-        [DispId(0x133), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x133), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void LoadFromStream([In, MarshalAs(UnmanagedType.IUnknown)] object Stream);
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x135)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x135)]
         public virtual extern bool CustomCommand([In, MarshalAs(UnmanagedType.BStr)] string Command, [In, MarshalAs(UnmanagedType.Struct)] object Params, [MarshalAs(UnmanagedType.Struct)] out object Results);
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(310)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(310)]
         public virtual extern bool IsErased();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x137)]
         public virtual extern void AssignTo([In, MarshalAs(UnmanagedType.Interface)] IPCsBase Obj);
@@ -230,7 +230,7 @@ namespace Aldara
     /// <summary>
     /// Add takes no arguments and returns the new status point, which the caller then fills in.
     /// </summary>
-    [Guid("A92CFB40-8A4B-44F2-AAB7-E4A023EE5636"), ClassInterface((short) 0), ComImport]
+    [Guid("A92CFB40-8A4B-44F2-AAB7-E4A023EE5636"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class PCsPointsClass : IPCsPoints, PCsPoints, IPCsBase, IEnumerable
     {
         [DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -251,7 +251,7 @@ namespace Aldara
     /// Reference and reference designation objects expose only the IPCsBase members on this class.
     /// Their other members come through the listed interfaces.
     /// </summary>
-    [Guid("455F44C1-F3CF-4930-A631-F714432EFACB"), ClassInterface((short) 0), TypeLibType((short) 2), ComImport]
+    [Guid("455F44C1-F3CF-4930-A631-F714432EFACB"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class PCsReferenceClass : IPCsReference, PCsReference, IPCsBase
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -262,7 +262,7 @@ namespace Aldara
         public virtual extern void AssignTo([In, MarshalAs(UnmanagedType.Interface)] IPCsBase Obj);
     }
 
-    [Guid("98821517-773D-41D4-828C-FDFDB1A33D66"), ClassInterface((short) 0), TypeLibType((short) 2), ComImport]
+    [Guid("98821517-773D-41D4-828C-FDFDB1A33D66"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class PCsReferenceDesignationClass : IPCsReferenceDesignation, PCsReferenceDesignation, IPCsBase
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -273,7 +273,7 @@ namespace Aldara
         public virtual extern void AssignTo([In, MarshalAs(UnmanagedType.Interface)] IPCsBase Obj);
     }
 
-    [Guid("75D62F60-4A06-4051-8ED3-438376B73E45"), ClassInterface((short) 0), TypeLibType((short) 2), ComImport]
+    [Guid("75D62F60-4A06-4051-8ED3-438376B73E45"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class PCsReferenceDesignationsClass : IPCsReferenceDesignations, PCsReferenceDesignations, IPCsBase
     {
         /// <summary>

@@ -3,10 +3,10 @@ namespace Aldara {
     
     
     /// <summary>
-    /// TypeLibType 4160 combines the Dispatchable and Dual flags (64 + 4096), so calls may go
+    /// The interface is dispatchable and dual, so calls may go
     /// through the vtable or through IDispatch by DispId.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("C4DE62DA-2FAA-4395-BA73-6B5C6BD16232")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IPCsPages2 : IPCsPages {
@@ -19,7 +19,7 @@ namespace Aldara {
         PCsPage this[[System.Runtime.InteropServices.InAttribute()] int Index] {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.DispIdAttribute(0)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(256)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FDefaultCollelem)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
@@ -73,16 +73,16 @@ namespace Aldara {
         }
         
         /// <summary>
-        /// TypeLibFunc 64 marks the member as hidden, so object browsers do not list it, but it
+        /// The member is hidden, so object browsers do not list it, but it
         /// stays callable.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(304)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool IsErased();
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("8985BD82-9EDB-4674-84BB-32A2D457299D")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IPCsPicture : IPCsExternalObject {
@@ -120,17 +120,17 @@ namespace Aldara {
         void SaveToStream([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IUnknown)] object Stream, [System.Runtime.InteropServices.InAttribute()] int Options);
         
         [System.Runtime.InteropServices.DispIdAttribute(307)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void LoadFromStream([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IUnknown)] object Stream);
         
         [System.Runtime.InteropServices.DispIdAttribute(309)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool CustomCommand([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Command, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object Params, [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Results);
         
         [System.Runtime.InteropServices.DispIdAttribute(310)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool IsErased();
         
@@ -144,7 +144,7 @@ namespace Aldara {
     }
 
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("647664A1-8E29-4469-ACE8-26608477DF8C")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IPCsPoints : System.Collections.IEnumerable {
@@ -167,7 +167,7 @@ namespace Aldara {
         PCsStatusPoint Add();
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("42F4159D-C012-4641-9D20-A740E69BF862")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IPCsReferenceDesignations {
@@ -188,7 +188,7 @@ namespace Aldara {
         PCsReferenceDesignation Find([System.Runtime.InteropServices.InAttribute()] psReferenceDesignationAspect Aspect, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Designation);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("7FED85F3-51A8-4B62-80BA-6F615B6206FF")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IPCsReferenceFrame : IPCsLine {
@@ -230,7 +230,7 @@ namespace Aldara {
         bool ChangeDrawingOrder([System.Runtime.InteropServices.InAttribute()] psChangeDrawingOrder AAction);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("FA88F8B0-26F1-441C-BBA0-901106CCB211")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IPCsSelectStatus {
@@ -244,7 +244,7 @@ namespace Aldara {
         void ClearSelection();
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("28DF9ED4-686A-4317-8843-4EFAE1CD3C5F")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IPCsStatusPoint {
@@ -274,7 +274,7 @@ namespace Aldara {
         bool ChangeDrawingOrder([System.Runtime.InteropServices.InAttribute()] psChangeDrawingOrder AAction);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("0BB8A6D4-2E7D-48D6-9953-CE79FB2AAC33")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IPCsSubDrawing {
@@ -284,7 +284,7 @@ namespace Aldara {
         bool Scale([System.Runtime.InteropServices.InAttribute()] double Factor, [System.Runtime.InteropServices.InAttribute()] TPCsPoint3D Pt);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("6B8CCDD1-805E-43A9-8B54-0444DA25F734")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IPCsSubDrawing2 : IPCsSubDrawing {
@@ -342,12 +342,12 @@ namespace Aldara {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(306)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool IsErased();
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("9F12909F-4EE6-40C7-89C7-5B110A48355A")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IPCsSymbol : IPCsStatusPoint {

@@ -2,14 +2,14 @@ namespace Aldara {
     
     
     /// <summary>
-    /// Dual interface with dispatch support (4160 is FDual | FDispatchable), so callers can bind
+    /// Dual interface with dispatch support, so callers can bind
     /// either through the vtable or through IDispatch by DispId. Over the vtable, the slot order
     /// comes from the order of the members below, not from their DispIds. Reordering, inserting or
     /// removing a member shifts every later slot and breaks early-bound calls.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("669A39E0-9570-4494-BBB8-2AF3C5BF9249")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IPCsSymbol2 : Aldara.IPCsSymbol {
         
         /// <summary>
@@ -28,35 +28,35 @@ namespace Aldara {
         }
         
         /// <summary>
-        /// TypeLibFunc 548 is FUiDefault | FDefaultBind | FBindable. The tool treats this as the
+        /// With FUiDefault, FDefaultBind and FBindable, the tool treats this as the
         /// bindable default member, and the flags must stay on both accessors to match the type
         /// library.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(202)]
         Aldara.TPCsPoint3D Position {
             [System.Runtime.InteropServices.DispIdAttribute(202)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(548)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable | System.Runtime.InteropServices.TypeLibFuncFlags.FDefaultBind | System.Runtime.InteropServices.TypeLibFuncFlags.FUiDefault)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(202)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(548)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FBindable | System.Runtime.InteropServices.TypeLibFuncFlags.FDefaultBind | System.Runtime.InteropServices.TypeLibFuncFlags.FUiDefault)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
         
         /// <summary>
-        /// TypeLibFunc 1088 is FHidden | FNonBrowsable. The property stays callable but is kept out
+        /// The property is hidden and not browsable: it stays callable but is kept out
         /// of object browsers, so hiding it does not mean it is unused.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(203)]
         int LStatus {
             [System.Runtime.InteropServices.DispIdAttribute(203)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(203)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
@@ -380,14 +380,14 @@ namespace Aldara {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("F70942D5-008E-4E4D-B415-E305833B7EF4")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IPCsSymbolFolderAliases {
         
         /// <summary>
         /// C# cannot declare an indexed property, so the Folders[Index] property appears as a
         /// get_/set_ method pair. SpecialName marks them as accessors.
         /// </summary>
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(256)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FDefaultCollelem)]
         [System.Runtime.InteropServices.DispIdAttribute(202)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -398,7 +398,7 @@ namespace Aldara {
         /// Setter half of Folders[Index]. It must stay directly after the getter to keep the vtable
         /// order.
         /// </summary>
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(256)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FDefaultCollelem)]
         [System.Runtime.InteropServices.DispIdAttribute(202)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName()]
@@ -419,7 +419,7 @@ namespace Aldara {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("5ED0A430-81EC-4529-9D9B-A35EF0A3177E")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IPCsSymbolMenu {
         
         /// <summary>
@@ -438,7 +438,7 @@ namespace Aldara {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("A6BD811D-303B-43D2-8942-EEDCC531EEBA")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IPCsSymbolTexts : Aldara.IPCsTexts {
         
         /// <summary>
@@ -493,7 +493,7 @@ namespace Aldara {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("FF44C293-724F-4E91-AA14-17825A792DEC")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IPCsSymbols : System.Collections.IEnumerable {
         
         /// <summary>
@@ -523,7 +523,7 @@ namespace Aldara {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("17859DD2-080B-4256-8F37-CFD149D1E6B7")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IPCsText : Aldara.IPCsStatusPoint {
         
         /// <summary>
@@ -575,7 +575,7 @@ namespace Aldara {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("81F82835-4133-46BA-8547-00BDB5D73C8F")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IPCsTexts : System.Collections.IEnumerable {
         
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
