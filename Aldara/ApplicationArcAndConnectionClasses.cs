@@ -14,7 +14,7 @@ namespace Aldara
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("Aldara.IPCsApplicationEvents\0\0")]
     [Guid("B64DF565-EF43-4E1E-AC9A-7A30423148DB")]
-    public class PCsApplication : object, IPCsApplication, Application, IPCsApplicationEvents_Event, IPCsApplication2, IPCsBase
+    public class PCsApplication : IPCsApplication, Application, IPCsApplicationEvents_Event, IPCsApplication2, IPCsBase
     {
         
         /// <summary>
@@ -265,7 +265,7 @@ namespace Aldara
     [ComImport()]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("770453A0-8CC8-4C42-B118-C6E899AD3154")]
-    public class PCsArcClass : object, IPCsArc, PCsArc, IPCsBase
+    public class PCsArcClass : IPCsArc, PCsArc, IPCsBase
     {
         [DispId(204)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -327,7 +327,7 @@ namespace Aldara
     [ComImport()]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("7253EEE5-24CC-42C5-A1C9-95EA7D104D7F")]
-    public class PCsArcsClass : object, IPCsArcs, PCsArcs, IPCsBase, System.Collections.IEnumerable
+    public class PCsArcsClass : IPCsArcs, PCsArcs, IPCsBase, System.Collections.IEnumerable
     {
         [DispId(0)]
         public virtual extern PCsArc this[[In] int Index] { [DispId(0), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)] get; }
@@ -377,7 +377,7 @@ namespace Aldara
     [ComImport()]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("37DA9814-4B50-48CC-A643-1293C13C17D7")]
-    public class PCsBasePageRefClass : object, IPCsBasePageRef, PCsBasePageRef, IPCsBase
+    public class PCsBasePageRefClass : IPCsBasePageRef, PCsBasePageRef, IPCsBase
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool CustomCommand([In()] [MarshalAs(UnmanagedType.BStr)] string Command, [In()] [MarshalAs(UnmanagedType.Struct)] object Params, [MarshalAs(UnmanagedType.Struct)] out object Results);
@@ -392,7 +392,7 @@ namespace Aldara
     [ComImport()]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("8645DC89-9501-4EBF-A7CD-49DD65164AC6")]
-    public class PCsComponentDatabaseClass : object, IPCsComponentDatabase, PCsComponentDatabase, IPCsBase
+    public class PCsComponentDatabaseClass : IPCsComponentDatabase, PCsComponentDatabase, IPCsBase
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool CustomCommand([In()] [MarshalAs(UnmanagedType.BStr)] string Command, [In()] [MarshalAs(UnmanagedType.Struct)] object Params, [MarshalAs(UnmanagedType.Struct)] out object Results);
@@ -407,7 +407,7 @@ namespace Aldara
     [ComImport()]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("A289BCF1-E902-44B2-96B3-BA3E24D5B2B1")]
-    public class PCsConnectionClass : object, IPCsConnection, PCsConnection, IPCsBase
+    public class PCsConnectionClass : IPCsConnection, PCsConnection, IPCsBase
     {
         [DispId(204)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -462,7 +462,7 @@ namespace Aldara
     [ComImport()]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("B17309C1-144A-45AC-B1DA-7D5507DD6073")]
-    public class PCsConnectionTextsClass : object, IPCsConnectionTexts, PCsConnectionTexts, IPCsBase
+    public class PCsConnectionTextsClass : IPCsConnectionTexts, PCsConnectionTexts, IPCsBase
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool CustomCommand([In()] [MarshalAs(UnmanagedType.BStr)] string Command, [In()] [MarshalAs(UnmanagedType.Struct)] object Params, [MarshalAs(UnmanagedType.Struct)] out object Results);
