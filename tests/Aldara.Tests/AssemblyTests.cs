@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 using Aldara;
 using Xunit;
 
-// J1: both parts build into one assembly whose coclass interfaces, classes and DispIds agree.
+// The sources build into one assembly whose coclass interfaces, classes and DispIds agree.
 public class AssemblyTests
 {
     static readonly Type[] Types = typeof(Application).Assembly.GetTypes();

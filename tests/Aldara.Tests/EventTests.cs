@@ -4,7 +4,7 @@ using Aldara;
 using Xunit;
 using static AldaraHost.AldaraProgram;
 
-// J8: QuitEvent through IPCsApplicationEvents_Event, its provider and one sink per handler.
+// QuitEvent through IPCsApplicationEvents_Event, its provider and one sink per handler.
 public class EventTests
 {
     readonly Application app = Start<Application>();
@@ -17,7 +17,7 @@ public class EventTests
     int ConnectionPointLookups() => CallsTo(app).Count(c => c.Name == "FindConnectionPoint");
 
     [Fact]
-    public void J8_QuitReachesEveryHandler()
+    public void QuitReachesEveryHandler()
     {
         app.QuitEvent += First;
         app.QuitEvent += Second;

@@ -5,8 +5,8 @@ using Aldara;
 using Xunit;
 using static AldaraHost.AldaraProgram;
 
-// J2 to J7, each as a user's program runs it: Start stands where "new Application()" and
-// "new IApp()" would start the program.
+// The library's jobs, each as a user's program runs it: Start stands where "new Application()"
+// and "new IApp()" would start the program.
 public class JobTests
 {
     static List<object> Items(IEnumerable collection) => collection.Cast<object>().ToList();
@@ -16,7 +16,7 @@ public class JobTests
     static PCsPages PagesOf(PCsDocument document) => ((IPCsDrawing2)((IPCsDocument2)document).Drawing).Pages;
 
     [Fact]
-    public void J2_ReachTheApplication()
+    public void ReachTheApplication()
     {
         Application app = Start<Application>();
         PCsDocument first = app.Documents.Add(), second = app.Documents.Add();
@@ -44,7 +44,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J3_Documents()
+    public void Documents()
     {
         Application app = Start<Application>();
         PCsDocuments documents = app.Documents;
@@ -76,7 +76,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J4_Pages()
+    public void Pages()
     {
         PCsPages pages = PagesOf(Start<Application>().Documents.Add());
         PCsPage supply = pages.Add(psPageFunction.pf_Normal);
@@ -101,7 +101,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J5_DrawOnAPage()
+    public void DrawOnAPage()
     {
         PCsDocument document = Start<Application>().Documents.Add();
         PCsPage page = PagesOf(document).Add(psPageFunction.pf_Normal);
@@ -135,7 +135,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J6_SymbolsAndTheirData()
+    public void SymbolsAndTheirData()
     {
         PCsDocument document = Start<Application>().Documents.Add();
         PCsPage page = PagesOf(document).Add(psPageFunction.pf_Normal);
@@ -172,7 +172,7 @@ public class JobTests
     }
 
     [Fact]
-    public void J7_LegacyProjectAutomation()
+    public void LegacyProjectAutomation()
     {
         IApp legacy = Start<IApp>();
         int plant = legacy.CreateProject("Plant", "plant.pro");
