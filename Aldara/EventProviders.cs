@@ -59,7 +59,7 @@ namespace Aldara {
         /// point container.
         /// </summary>
         public IPCsPictureEvents_EventProvider(object container) {
-            m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
         /// <summary>
@@ -119,7 +119,7 @@ namespace Aldara {
         }
 
         public IPCsFigureEvents_EventProvider(object container) {
-            m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
         public void Dispose() {
@@ -153,7 +153,7 @@ namespace Aldara {
             // The delegate is null until add_QuitEvent stores it after Advise; without this check
             // a notification in that gap would throw NullReferenceException back through the COM
             // call.
-            if ((this.m_QuitEventDelegate != null)) {
+            if (this.m_QuitEventDelegate != null) {
                 this.m_QuitEventDelegate();
             }
         }
@@ -218,7 +218,7 @@ namespace Aldara {
             try {
                 // The connection point is looked up only on the first add, and again after the
                 // last removal has cleared it.
-                if ((m_ConnectionPoint == null)) {
+                if (m_ConnectionPoint == null) {
                     this.Init();
                 }
                 Aldara.IPCsApplicationEvents_SinkHelper eventSink = new Aldara.IPCsApplicationEvents_SinkHelper();
@@ -244,15 +244,15 @@ namespace Aldara {
             try {
                 // The list is null before the first add and after the last removal, and then
                 // remove does nothing.
-                if ((m_aEventSinkHelpers != null)) {
+                if (m_aEventSinkHelpers != null) {
                     int len = m_aEventSinkHelpers.Count;
-                    for (int i = 0; (i < len); i = (i + 1)) {
-                        Aldara.IPCsApplicationEvents_SinkHelper helper = ((Aldara.IPCsApplicationEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                    for (int i = 0; i < len; i++) {
+                        Aldara.IPCsApplicationEvents_SinkHelper helper = (Aldara.IPCsApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
                         // Delegate Equals compares target and method, so a handler rebuilt from
                         // the same method and instance still matches. Sinks whose delegate is null
                         // are skipped, so a null handler removes nothing. Only the first match is
                         // removed.
-                        if ((helper.m_QuitEventDelegate != null) && helper.m_QuitEventDelegate.Equals(handler)) {
+                        if (helper.m_QuitEventDelegate != null && helper.m_QuitEventDelegate.Equals(handler)) {
                             // The helper leaves the list before Unadvise is called, so if Unadvise
                             // throws, a later remove will not find this sink again.
                             m_aEventSinkHelpers.RemoveAt(i);
@@ -263,7 +263,7 @@ namespace Aldara {
                             // empty. The connection point is then released and both fields set to
                             // null. The next add sees the null and runs Init again, which looks up
                             // the connection point afresh and starts a new list.
-                            if ((len <= 1)) {
+                            if (len <= 1) {
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
@@ -287,7 +287,7 @@ namespace Aldara {
         /// up until the first add.
         /// </summary>
         public IPCsApplicationEvents_EventProvider(object container) {
-            m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
         /// <summary>
@@ -350,7 +350,7 @@ namespace Aldara {
         }
 
         public IPCsSelectStatusEvents_EventProvider(object container) {
-            m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
         public void Dispose() {
@@ -406,7 +406,7 @@ namespace Aldara {
         }
 
         public IPCsDrawingEvents_EventProvider(object container) {
-            m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
         public void Dispose() {
@@ -462,7 +462,7 @@ namespace Aldara {
         }
 
         public IPCsPagesEvents_EventProvider(object container) {
-            m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
         public void Dispose() {
@@ -518,7 +518,7 @@ namespace Aldara {
         }
 
         public IPCsFileDialogEvents_EventProvider(object container) {
-            m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
         public void Dispose() {
@@ -574,7 +574,7 @@ namespace Aldara {
         }
 
         public IPCsExplorerWindowEvents_EventProvider(object container) {
-            m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
         public void Dispose() {
@@ -630,7 +630,7 @@ namespace Aldara {
         }
 
         public IPCsStatusPointEvents_EventProvider(object container) {
-            m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
         public void Dispose() {
@@ -686,7 +686,7 @@ namespace Aldara {
         }
 
         public IPCsPageEvents_EventProvider(object container) {
-            m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
         public void Dispose() {
@@ -742,7 +742,7 @@ namespace Aldara {
         }
 
         public IPCsExternalObjectEvents_EventProvider(object container) {
-            m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
         public void Dispose() {
@@ -798,7 +798,7 @@ namespace Aldara {
         }
 
         public IPCsApplicationPreferencesEvents_EventProvider(object container) {
-            m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
         public void Dispose() {
@@ -854,7 +854,7 @@ namespace Aldara {
         }
 
         public IPCsLibTypesEvents_EventProvider(object container) {
-            m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
         public void Dispose() {
@@ -910,7 +910,7 @@ namespace Aldara {
         }
 
         public IPCsDialogEvents_EventProvider(object container) {
-            m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
         public void Dispose() {
