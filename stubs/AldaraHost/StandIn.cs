@@ -50,16 +50,18 @@ namespace AldaraHost
         internal static object For(Type requested)
         {
             var coclass = requested.GetCustomAttribute<CoClassAttribute>()?.CoClass;
-            if (!ObjectInterfaces.TryGetValue(requested, out var objectInterface))
-            {
-                var own = (coclass != null ? coclass.GetInterfaces() : requested.GetInterfaces().Append(requested)).ToList();
-                var extensions = Library.GetTypes().Where(t => t.IsInterface && !own.Contains(t) && !DefaultInterfaces.Contains(t)
-                    && DirectBases(t).Any(b => b.Assembly == Library && own.Contains(b)));
-                var builder = Objects.DefineType("Aldara." + requested.Name, TypeAttributes.Public | TypeAttributes.Interface | TypeAttributes.Abstract);
-                foreach (var itf in own.Concat(extensions).Append(typeof(IConnectionPointContainer)).Distinct())
-                    builder.AddInterfaceImplementation(itf);
-                ObjectInterfaces[requested] = objectInterface = builder.CreateType();
-            }
+            Type objectInterface;
+            lock (ObjectInterfaces)
+                if (!ObjectInterfaces.TryGetValue(requested, out objectInterface))
+                {
+                    var own = (coclass != null ? coclass.GetInterfaces() : requested.GetInterfaces().Append(requested)).ToList();
+                    var extensions = Library.GetTypes().Where(t => t.IsInterface && !own.Contains(t) && !DefaultInterfaces.Contains(t)
+                        && DirectBases(t).Any(b => b.Assembly == Library && own.Contains(b)));
+                    var builder = Objects.DefineType("Aldara." + requested.Name, TypeAttributes.Public | TypeAttributes.Interface | TypeAttributes.Abstract);
+                    foreach (var itf in own.Concat(extensions).Append(typeof(IConnectionPointContainer)).Distinct())
+                        builder.AddInterfaceImplementation(itf);
+                    ObjectInterfaces[requested] = objectInterface = builder.CreateType();
+                }
 
             var standIn = (StandIn)Create(objectInterface, typeof(StandIn));
             standIn.sources = (coclass?.GetCustomAttribute<ComSourceInterfacesAttribute>()?.Value ?? "")
